@@ -1,0 +1,36 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class AdmobInterstitial : MonoBehaviour
+{
+	[NonSerialized]
+	public static string InterUnit_Id = "YOUR_ADMOB_INTERSTITIAL_UNIT_ID";
+
+	[NonSerialized]
+	private static AdmobInterstitial s_Controller;
+
+	[NonSerialized]
+	private static AndroidJavaObject jo;
+
+	[NonSerialized]
+	private static int iTime;
+
+	public bool bol_ = true;
+
+	public virtual void Awake()
+	{
+		s_Controller = this;
+		jo = new AndroidJavaObject("com.example.googleplayplugin.playads", new object[0]);
+		jo.Call("playintads", new object[1] { InterUnit_Id });
+	}
+
+	public virtual void Update()
+	{
+		if (jo.Call<bool>("isInterstitialLoaded", new object[0]) && bol_)
+		{
+			bol_ = false;
+			jo.Call("displayInterstitial", new object[0]);
+		}
+	}
+}
