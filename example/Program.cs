@@ -1,4 +1,4 @@
-// Plays the Unity engine's part.
+// Plays the engine's part.
 using System;
 using UnityEngine;
 
