@@ -1,9 +1,8 @@
-// Plays the engine's part.
 using System;
 using UnityEngine;
 
-var main = new HeliMainWing { topfan = new GameObject() };
-var back = new HeliBackWingSpin { backFan = new GameObject() };
+var main = new HeliMainWing { topfan = new() };
+var back = new HeliBackWingSpin { backFan = new() };
 var scroll = new ScrollUV();
 var ad = new AdmobInterstitial();
 ad.Awake();
