@@ -1,4 +1,4 @@
-// Plain stand-in for Unity and (AndroidJavaObject) the Android ad plug-in.
+// Plain stand-in for Unity and the Android ad plug-in.
 namespace UnityEngine
 {
 	public class MonoBehaviour
