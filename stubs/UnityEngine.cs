@@ -54,6 +54,7 @@ namespace UnityEngine
 
 		public T Call<T>(string methodName, object[] args)
 		{
+			Call(methodName, args);
 			return (T)(object)log.Contains("playintads");
 		}
 	}

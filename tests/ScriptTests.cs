@@ -31,6 +31,6 @@ public class ScriptTests
 		ad.Awake();
 		ad.Update();
 		ad.Update();
-		Assert.Equal("com.example.googleplayplugin.playads: playintads(YOUR_ADMOB_INTERSTITIAL_UNIT_ID) displayInterstitial()", AndroidJavaObject.log);
+		Assert.Equal("com.example.googleplayplugin.playads: playintads(YOUR_ADMOB_INTERSTITIAL_UNIT_ID) isInterstitialLoaded() displayInterstitial() isInterstitialLoaded()", AndroidJavaObject.log);
 	}
 }
