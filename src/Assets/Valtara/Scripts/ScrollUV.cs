@@ -16,8 +16,6 @@ public class ScrollUV : MonoBehaviour
 
 	public virtual void Update()
 	{
-		float num = Time.time * scrollSpeed_X;
-		float num2 = Time.time * scrollSpeed_Y;
-		renderer.material.mainTextureOffset = new Vector2(num, num2);
+		renderer.material.mainTextureOffset = new Vector2(Time.time * scrollSpeed_X, Time.time * scrollSpeed_Y);
 	}
 }
