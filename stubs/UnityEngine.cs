@@ -42,17 +42,17 @@ namespace UnityEngine
 	{
 		public static string log;
 
-		public AndroidJavaObject(string className, object[] args)
+		public AndroidJavaObject(string className, params object[] args)
 		{
 			log = className + ":";
 		}
 
-		public void Call(string methodName, object[] args)
+		public void Call(string methodName, params object[] args)
 		{
 			log += " " + methodName + "(" + string.Join(", ", args) + ")";
 		}
 
-		public T Call<T>(string methodName, object[] args)
+		public T Call<T>(string methodName, params object[] args)
 		{
 			Call(methodName, args);
 			return (T)(object)log.Contains("playintads");

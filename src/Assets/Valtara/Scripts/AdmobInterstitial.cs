@@ -21,16 +21,16 @@ public class AdmobInterstitial : MonoBehaviour
 	public virtual void Awake()
 	{
 		s_Controller = this;
-		jo = new AndroidJavaObject("com.example.googleplayplugin.playads", new object[0]);
-		jo.Call("playintads", new object[1] { InterUnit_Id });
+		jo = new AndroidJavaObject("com.example.googleplayplugin.playads");
+		jo.Call("playintads", InterUnit_Id);
 	}
 
 	public virtual void Update()
 	{
-		if (jo.Call<bool>("isInterstitialLoaded", new object[0]) && bol_)
+		if (jo.Call<bool>("isInterstitialLoaded") && bol_)
 		{
 			bol_ = false;
-			jo.Call("displayInterstitial", new object[0]);
+			jo.Call("displayInterstitial");
 		}
 	}
 }
